@@ -192,7 +192,7 @@ namespace SimpleSqlCreator.Tests
             return form;
         }
 
-        private string FolderShownInSettings(string saved)
+        private static string FolderShownInSettings(string saved)
         {
             using (var form = NewMainForm(saved))
             {
