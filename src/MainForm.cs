@@ -134,9 +134,9 @@ namespace SimpleSqlCreator
 
             // Opened with append false, so each run replaces SelectAll.sql in the output folder.
             // Encoding.Default is the system's ANSI code page.
-            using (var sw = new System.IO.StreamWriter(_outputSqlFolder + @"\SelectAll.sql", false, System.Text.Encoding.Default))
+            try
             {
-                try
+                using (var sw = new System.IO.StreamWriter(_outputSqlFolder + @"\SelectAll.sql", false, System.Text.Encoding.Default))
                 {
                     // Same limit as the validation, so the trailing new-entry row is never read.
                     int grandRowCnt = this.TableGridView.RowCount - 2; // for文の最終行は0オリジンのため1減ずる、かつ最終行の1つ前までの行を調べるのでさらに1減ずる
@@ -154,10 +154,10 @@ namespace SimpleSqlCreator
 
                     MessageBox.Show("SQLを作成しました。", "SQL作成", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message.ToString(), "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -167,9 +167,9 @@ namespace SimpleSqlCreator
 
             // Same layout as SelectAll.sql, written to SelectCount.sql and replacing any earlier
             // file.
-            using (var sw = new System.IO.StreamWriter(_outputSqlFolder + @"\SelectCount.sql", false, System.Text.Encoding.Default))
+            try
             {
-                try
+                using (var sw = new System.IO.StreamWriter(_outputSqlFolder + @"\SelectCount.sql", false, System.Text.Encoding.Default))
                 {
                     // Excludes the trailing new-entry row, as in the validation.
                     int grandRowCnt = this.TableGridView.RowCount - 2;
@@ -184,10 +184,10 @@ namespace SimpleSqlCreator
 
                     MessageBox.Show("SQLを作成しました。", "SQL作成", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message.ToString(), "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

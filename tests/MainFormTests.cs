@@ -60,7 +60,7 @@ namespace SimpleSqlCreator.Tests
         [Theory]
         [InlineData("SelectAllSqlRadioButton", "SelectAll.sql", "SELECT * FROM ")]
         [InlineData("SelectCountSqlRadioButton", "SelectCount.sql", "SELECT COUNT(*) FROM ")]
-        public void CreateSqlWritesOneStatementPerTrimmedNameAndReplacesTheFile(string radio, string file, string syntax)
+        public void CreateSqlWritesOneStatementPerTrimmedNameReplacesTheFileAndReportsAMissingFolder(string radio, string file, string syntax)
         {
             using (var form = NewMainForm(_folder, "users", " order items "))
             {
@@ -70,6 +70,12 @@ namespace SimpleSqlCreator.Tests
 
                 Assert.Equal("-- users" + NL + syntax + "users;\n" + NL + "-- order items" + NL + syntax + "order items;\n" + NL,
                              File.ReadAllText(Path.Combine(_folder, file)));
+            }
+
+            using (var form = NewMainForm(Path.Combine(_folder, "missing"), "users"))
+            {
+                ((RadioButton)form.Controls["CreateSqlTypeGroup"].Controls[radio]).Checked = true;
+                Assert.Equal(new[] { "SQL作成エラー" }, CreateSql(form));
             }
         }
 
