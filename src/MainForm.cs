@@ -157,7 +157,7 @@ namespace SimpleSqlCreator
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -187,7 +187,7 @@ namespace SimpleSqlCreator
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "SQL作成エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -36,7 +36,7 @@ namespace SimpleSqlCreator
         public OutputSettingForm()
         {
             InitializeComponent();
-            this.OutputSqlFolderTextBox.Text = Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString();
+            this.OutputSqlFolderTextBox.Text = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             this.OutputSqlTypeCheckBox.Checked = false;
             // Starts as true so the dialog can close; OkButton_Click sets the real value.
             _isValidFolderPath = true;
